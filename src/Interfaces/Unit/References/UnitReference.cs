@@ -1,0 +1,3 @@
+namespace Dralavex.Pos.Interfaces.Unit.References {
+    public class UnitReference { }
+}

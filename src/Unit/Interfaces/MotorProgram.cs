@@ -1,0 +1,8 @@
+using System;
+
+namespace Dralavex.Pos.Unit.Interfaces {
+    [Serializable]
+    public class MotorProgram {
+        public string Name { get; set; }
+    }
+}
